@@ -8,6 +8,20 @@ using Microsoft.Win32.SafeHandles;
 namespace IZLocalization
 {
     /// <summary>
+    /// DumpMode Enumerator bestimmt, wohin der IZDumpManager die Informationen ausgibt
+    /// </summary>
+    public enum DumpMode
+    {
+        /// <summary>Keine Ausgabe (Default, bis eine Dumpdatei gesetzt ist)</summary>
+        None,
+        /// <summary>Ausgabe nur in das Ausgabefenster, nicht in die Dumpdatei</summary>
+        OutputWindow,
+        /// <summary>Ausgabe in die Dumpdatei</summary>
+        DumpFile
+    }
+
+
+    /// <summary>
     /// IZDumpManager schreibt Informationen vom Programm in eine Dumpdatei
     /// </summary>
     public class IZDumpManager
