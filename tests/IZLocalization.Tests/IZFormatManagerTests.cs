@@ -26,8 +26,10 @@ namespace IZLocalization.Tests
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Assert.Equal("1,111,111.11", IZFormatManager.Format(1111111.11, IZFormatStrings.Number1));
+            Assert.Equal("11:11 PM", IZFormatManager.Format(new DateTime(1999, 3, 16, 23, 11, 0), IZFormatStrings.Time3));
 
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Assert.Equal("1.111.111,11", IZFormatManager.Format(1111111.11, IZFormatStrings.Number1));
             Assert.Equal("16. März 1999", IZFormatManager.Format(new DateTime(1999, 3, 16), IZFormatStrings.Date3));
         }
     }

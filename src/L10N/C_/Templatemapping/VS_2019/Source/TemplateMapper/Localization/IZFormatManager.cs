@@ -81,10 +81,12 @@ namespace IZLocalization
         {
             String strFormat = GetFormatString(_format);
 
-            CultureInfo culture_en_us = CultureInfo.GetCultureInfo("en-US");
+            // Die länderspezifischen Trennzeichen der Vorlage in die festen .NET-Platzhalter "," und "." übersetzen
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            strFormat = strFormat.Replace(culture.NumberFormat.NumberGroupSeparator, "\u0001").Replace(culture.NumberFormat.NumberDecimalSeparator, ".").Replace("\u0001", ",");
 
 
-            string str2 = _r.ToString(strFormat, culture_en_us);
+            string str2 = _r.ToString(strFormat, culture);
 
             return str2;
         }
@@ -99,7 +101,7 @@ namespace IZLocalization
         /// <returns>Formatierter String</returns>
         public static String Format(DateTime _dtm, IZFormatStrings _format)
         {
-            return _dtm.ToString(GetFormatString(_format));
+            return _dtm.ToString(GetFormatString(_format).Replace("AM/PM", "tt"));
         }
 
 
