@@ -85,10 +85,7 @@ namespace IZLocalization
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             strFormat = strFormat.Replace(culture.NumberFormat.NumberGroupSeparator, "\u0001").Replace(culture.NumberFormat.NumberDecimalSeparator, ".").Replace("\u0001", ",");
 
-
-            string str2 = _r.ToString(strFormat, culture);
-
-            return str2;
+            return _r.ToString(strFormat, culture);
         }
 
 
