@@ -8,7 +8,7 @@ namespace IZLocalization
     /// <summary>
     /// Die Klasse IZHelpManager dient zum Suchen von Hilfedateien
     /// 
-    /// f³r MSDE und f³r UIDomains (CHM-Help-Dateien)
+    /// für MSDE und für UIDomains (CHM-Help-Dateien)
     /// </summary>
     public class IZHelpManager
     {
