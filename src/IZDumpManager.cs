@@ -236,10 +236,10 @@ namespace IZLocalization
                 strTrace += Environment.NewLine;
 
                 // ... dann hier
-                Assembly assemblyIZSharedDelegates = Assembly.GetAssembly(typeof(IZDumpManager));
+                Assembly assemblyIZLocalization = Assembly.GetAssembly(typeof(IZDumpManager));
 
-                strTrace += assemblyIZSharedDelegates.FullName + "   ";
-                strTrace += (File.GetLastWriteTime(assemblyIZSharedDelegates.Location)).ToString("dd.MM.yyyy HH:mm:ss");
+                strTrace += assemblyIZLocalization.FullName + "   ";
+                strTrace += (File.GetLastWriteTime(assemblyIZLocalization.Location)).ToString("dd.MM.yyyy HH:mm:ss");
                 strTrace += Environment.NewLine;
                 strTrace += "=======================================" + Environment.NewLine;
 
